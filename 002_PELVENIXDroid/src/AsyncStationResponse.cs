@@ -1,0 +1,7 @@
+namespace PELVENIX.Droid
+{
+	public interface AsyncStationResponse
+	{
+		void processResult(string[] output);
+	}
+}

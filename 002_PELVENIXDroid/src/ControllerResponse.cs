@@ -1,0 +1,7 @@
+namespace PELVENIX.Droid
+{
+	public interface ControllerResponse
+	{
+		void ResultstationCoordinat(string[] latitud, string[] longitud, string[] fact, string[] output);
+	}
+}

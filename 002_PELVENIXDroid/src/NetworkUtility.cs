@@ -1,0 +1,25 @@
+using Android.Net;
+using Android.Content;
+
+namespace PELVENIX.Droid
+{
+	public class NetworkUtility
+	{
+		private bool boolean;
+
+		public bool checkInternet(Context c)
+		{
+			ConnectivityManager cm = (ConnectivityManager)c.GetSystemService(Context.ConnectivityService);
+			NetworkInfo info = cm.ActiveNetworkInfo;
+			if(info != null && info.IsConnected)
+			{
+				boolean = true;
+			}
+			else
+			{
+				boolean = false;
+			}
+				return boolean;
+		}
+	}
+}
