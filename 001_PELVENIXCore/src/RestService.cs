@@ -12,7 +12,7 @@ namespace PELVENIX.Core
         {
             var restRequest = new RestRequest();
             var restClient = new RestClient();
-            restClient.BaseUrl = url;
+            restClient.BaseUrl = new System.Uri(url);
             restRequest.Method = Method.GET;
             restRequest.RequestFormat = DataFormat.Json;
             // Execute does not throw on HTTP errors; failures show up later as a parse error.
