@@ -52,7 +52,7 @@ namespace PELVENIX.Core
                             var alert = entry.Alert;
                             // Takes the text after the last "by " of the title, e.g. "Flood
                             // Warning issued by Lakeside" gives "Lakeside"; no match gives "".
-                            string name = GetStringByRegex(title, ".*?by (?<Result>.*?)$");
+                            string name = GetStringByRegex(title, ".*by (?<Result>.*?)$");
                             // A missing effective or expires element becomes "" and DateTime.Parse
                             // throws FormatException, failing the whole feed.
                             var issuedDate = DateTime.Parse(entry.Effective);
