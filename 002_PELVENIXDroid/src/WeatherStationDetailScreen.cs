@@ -224,6 +224,7 @@ namespace PELVENIX.Droid
 		/// </summary>
 		protected override void OnResume ()
 		{
+			base.OnResume ();
 			OnLowMemory();
 			CallGetStationDetailsService ();
 		}
