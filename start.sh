@@ -4,8 +4,8 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 port=${PORT:-5080}
-dotnet build stubs/Device/Device.csproj -v q -nologo >&2
-dotnet build stubs/WeatherServer/WeatherServer.csproj -v q -nologo >&2
+dotnet build stubs/Device/Device.csproj -v q -nologo -clp:NoSummary >&2
+dotnet build stubs/WeatherServer/WeatherServer.csproj -v q -nologo -clp:NoSummary >&2
 dotnet stubs/WeatherServer/bin/Debug/net10.0/WeatherServer.dll --urls "http://127.0.0.1:$port" >/dev/null &
 server=$!
 trap 'kill $server' EXIT

@@ -151,12 +151,6 @@ namespace PELVENIX.Droid
             txtNotifyCount = FindViewById<TextView>(Resource.Id.lblNotifyCount);
             txtNotifyCount.Visibility = ViewStates.Gone;
 
-            btnNotify = FindViewById<ImageButton>(Resource.Id.btnNotifications);
-            btnNotify.Click += delegate
-            {
-                ShowNotifications();
-            };
-
             _notifycontainer = FindViewById<RelativeLayout>(Resource.Id.container);
             _notifycontainer.Visibility = ViewStates.Gone;
             _notifycontainer.Click += delegate

@@ -17,11 +17,11 @@ namespace PELVENIX.Stubs
             Start(i >= 0 && i + 1 < args.Length ? args[i + 1] : "http://127.0.0.1:5080").WaitForShutdown();
         }
 
-        /// <summary>Starts the server on url (e.g. http://127.0.0.1:0) with the data.json beside this assembly.</summary>
-        public static WebApplication Start(string url)
+        /// <summary>Starts the server on url (e.g. http://127.0.0.1:0) with the data file beside this assembly, or at a path.</summary>
+        public static WebApplication Start(string url, string dataFile = "data.json")
         {
             var dir = Path.GetDirectoryName(typeof(WeatherServer).Assembly.Location);
-            var data = JsonNode.Parse(File.ReadAllText(Path.Combine(dir, "data.json")));
+            var data = JsonNode.Parse(File.ReadAllText(Path.Combine(dir, dataFile)));
             var stations = data["Stations"].AsArray();
             var alerts = data["Alerts"].AsArray();
 
