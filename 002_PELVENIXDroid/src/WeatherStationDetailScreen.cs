@@ -241,7 +241,7 @@ namespace PELVENIX.Droid
 			LinearLayout searchListView = FindViewById<LinearLayout> (Resource.Id.lytStationSearch);
 			scrollView.Visibility = ViewStates.Visible;
 			searchListView.Visibility = ViewStates.Gone;
-			imgFlag = true;
+			imgFlag = false;
 			viewFlag = false;
 		}
 
@@ -253,7 +253,7 @@ namespace PELVENIX.Droid
 			LinearLayout searchListView = FindViewById<LinearLayout> (Resource.Id.lytStationSearch2);
 			scrollView2.Visibility = ViewStates.Visible;
 			searchListView.Visibility = ViewStates.Gone;
-			imgFlag2 = true;
+			imgFlag2 = false;
 			viewFlag = false;
 		}
 
