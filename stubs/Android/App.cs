@@ -106,7 +106,7 @@ namespace Android.App
         internal Activity Owner;
         internal string Title;
         internal bool Cancelable = true;
-        internal List<KeyValuePair<string, EventHandler<DialogClickEventArgs>>> Buttons =
+        internal readonly List<KeyValuePair<string, EventHandler<DialogClickEventArgs>>> Buttons =
             new List<KeyValuePair<string, EventHandler<DialogClickEventArgs>>>();
 
         internal void Click(string text)
@@ -146,9 +146,8 @@ namespace Android.App
 
             public AlertDialog Show()
             {
-                var shown = new AlertDialog { Owner = dialog.Owner, Title = dialog.Title, Cancelable = dialog.Cancelable, Buttons = dialog.Buttons.ToList() };
-                Host.Dialogs.Add(shown);
-                return shown;
+                Host.Dialogs.Add(dialog);
+                return dialog;
             }
         }
     }

@@ -198,6 +198,7 @@ namespace Android.Views
         public override View FindViewById(int id) =>
             base.FindViewById(id) ?? Views.Select(v => v.FindViewById(id)).FirstOrDefault(v => v != null);
 
+        /// <summary>Sizes and margins are taken and dropped: the device lays nothing out.</summary>
         public class LayoutParams : Java.Lang.Object
         {
             public const int MatchParent = -1;
@@ -205,12 +206,7 @@ namespace Android.Views
 
             public LayoutParams(int width, int height)
             {
-                Width = width;
-                Height = height;
             }
-
-            public int Width { get; set; }
-            public int Height { get; set; }
         }
 
         public class MarginLayoutParams : LayoutParams
@@ -219,17 +215,8 @@ namespace Android.Views
             {
             }
 
-            public int LeftMargin { get; set; }
-            public int TopMargin { get; set; }
-            public int RightMargin { get; set; }
-            public int BottomMargin { get; set; }
-
             public void SetMargins(int left, int top, int right, int bottom)
             {
-                LeftMargin = left;
-                TopMargin = top;
-                RightMargin = right;
-                BottomMargin = bottom;
             }
         }
     }
