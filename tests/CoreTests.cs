@@ -34,6 +34,8 @@ namespace PELVENIX.Tests
             var stations = core.GetStationNamesAndCoordinates();
             Assert.Same(stations, core.GetMapData(stations, MapType.Barometer));
             Assert.Equal(new[] { "1013.25", "1012.80", "1014.07", "1011.62" }, stations.Select(s => s.CurrentTemp));
+            stations.Add(new Stations { StationName = "Not In The Stats", CurrentTemp = "1010.00" });
+            Assert.Equal(new[] { "64.3", "71.8", "58.9", "80.2", null }, core.GetMapData(stations, MapType.Humidity).Select(s => s.CurrentTemp));
         }
 
         [Theory]

@@ -17,7 +17,7 @@ namespace PELVENIX.Core
         /// </summary>
         public List<Notification> GetNotifications(string feedUrl)
         {
-            var wc = new WebClient();
+            using var wc = new WebClient();
             // Sends browser-like User-Agent and Accept headers with the request.
             wc.Headers["User-Agent"] = "Lakeside Borough Mozilla/5.0 (Windows NT 6.1) AppleWebKit/535.1 (KHTML, like Gecko) Chrome/14.0.835.202 Safari/535.1";
             wc.Headers["Accept"] = "text/html,application/atom+xml,application/xml;q=0.9,*/*;q=0.8";

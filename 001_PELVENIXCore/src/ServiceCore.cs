@@ -22,9 +22,8 @@ namespace PELVENIX.Core
         {
             var restService = new RestService();
             var jsonSerivce = new JsonServices();
-            // The station name is appended to a query string ending in "StationName=" without URL
-            // encoding.
-            var response = restService.DoRequestWithUrl(Constants.GetUrl("MapStatsByStation") + stationName);
+            // The station name is URL-encoded and appended to a query string ending in "StationName=".
+            var response = restService.DoRequestWithUrl(Constants.GetUrl("MapStatsByStation") + System.Uri.EscapeDataString(stationName));
             var wrapperWeatherDetails = jsonSerivce.Parse<WrapperWeatherDetails<List<StationWeatherDetails>>>(response);
             // Returns only the first entry; an empty list throws ArgumentOutOfRangeException.
             return wrapperWeatherDetails.Station_Weather_Stats[0];
@@ -42,9 +41,9 @@ namespace PELVENIX.Core
             var allStationWheatherDetails = wrapperAllWeatherDetails.All_Station_Weather_Details;
             foreach (var station in tmpStations)
             {
-                // Matches by exact, case-sensitive name; a station missing from the stats yields
-                // null and the property access below throws.
-                var stationWeatherDetails = allStationWheatherDetails.Find(x=>x.StationName==station.StationName);
+                // Matches by exact, case-sensitive name; a station missing from the stats gets no
+                // reading.
+                var stationWeatherDetails = allStationWheatherDetails.Find(x=>x.StationName==station.StationName) ?? new StationWeatherDetails();
                 // Every map type writes into CurrentTemp so the map layer reads one field
                 // regardless of what is shown.
                 switch (mapType)
