@@ -59,7 +59,7 @@ namespace PELVENIX.Tests
                 ["WeatherHawkLayout"] = "http://www.weatherhawk.com/",
                 ["MetWeatherLayout"] = "http://www.weather.gov/cae/",
                 ["HealthDepartmentLayout"] = "http://www.scdhec.gov/",
-                ["ScanaLayout"] = "https://www.sceg.com/home\n",
+                ["ScanaLayout"] = "https://www.sceg.com/home",
                 ["FemaLayout"] = "http://www.fema.gov/",
                 ["VerizonLayout"] = "http://www.verizonwireless.com/",
             };

@@ -19,6 +19,12 @@ namespace PELVENIX.Tests
         [Fact]
         public void J1_SplashOpensHomeAfterThreeSecondsAndLeavesNoHistory()
         {
+            using (var left = new Device())
+            {
+                left.Run("back");
+                Thread.Sleep(3500);
+                Assert.Equal("the app is not running\n", left.Run("screen"));
+            }
             var watch = Stopwatch.StartNew();
             using var device = new Device();
             Assert.Contains("ImageView#imageView1 src=splash_port", device.Run("screen"));
@@ -139,6 +145,22 @@ namespace PELVENIX.Tests
             Assert.Contains(Marker("Cedar Creek", "34.0008,-81.0353", "map_indicator", "72.58"), screen);
             device.Run("tap buttonNavigate");
             Assert.Contains("TextView#tvStationName \"Pine Ridge\"", device.Until("== WeatherStationDetailScreen"));
+        }
+
+        [Fact]
+        public void AFailedLoadSaysSoAndTakesDownTheSpinner()
+        {
+            using var device = Home();
+            Through(Refused(), () =>
+            {
+                device.Run("tap spinner");
+                device.Run("pick FilterlistView 1");
+                var screen = device.Until(NoNetwork);
+                Assert.DoesNotContain("ProgressBar#pb", screen);
+                Assert.DoesNotContain("imgOverlay", screen);
+                using var offline = new Device();
+                Assert.DoesNotContain("ProgressBar#pb", offline.Until(NoNetwork));
+            });
         }
 
         [Fact]

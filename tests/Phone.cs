@@ -1,4 +1,6 @@
 using System.Diagnostics;
+using System.Net;
+using System.Net.Sockets;
 using Xunit;
 
 namespace PELVENIX.Tests
@@ -27,6 +29,31 @@ namespace PELVENIX.Tests
             device.Until("TextView#lblNotifyCount \"2\"");
             device.Until("marker \"Congaree Gardens\"");
             return device;
+        }
+
+        /// <summary>Runs the steps with the app's requests sent to another address instead of the server.</summary>
+        public static void Through(EndPoint service, Action steps)
+        {
+            var proxy = WebRequest.DefaultWebProxy;
+            WebRequest.DefaultWebProxy = new WebProxy("http://" + service);
+            try
+            {
+                steps();
+            }
+            finally
+            {
+                WebRequest.DefaultWebProxy = proxy;
+            }
+        }
+
+        /// <summary>A loopback address where nothing listens.</summary>
+        public static EndPoint Refused()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var address = listener.LocalEndpoint;
+            listener.Stop();
+            return address;
         }
 
         public static string Marker(string title, string position, string icon, string reading) =>

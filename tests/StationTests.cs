@@ -1,3 +1,5 @@
+using System.Net;
+using System.Net.Sockets;
 using PELVENIX.Droid;
 using Xunit;
 using static PELVENIX.Tests.Phone;
@@ -46,8 +48,7 @@ namespace PELVENIX.Tests
                 WeatherStationDetailScreen.Truncate("NNW", 4), WeatherStationDetailScreen.Truncate("0.12", 4)));
         }
 
-        // Each opening of the search adds a list handler, so a pick runs them all: vFlag must turn
-        // the later ones into a return to the readings, or they pick from the reset list.
+        // Each opening of the search loads the names again; a pick must run once, from the list shown.
         [Fact]
         public void J9_SearchNarrowsAndEachPickShowsThatStation()
         {
@@ -96,6 +97,33 @@ namespace PELVENIX.Tests
         }
 
         [Fact]
+        public void SearchWaitsForTheNamesAndAFailedRequestSaysSo()
+        {
+            using var device = Station();
+            var silent = new TcpListener(IPAddress.Loopback, 0);
+            silent.Start();
+            Through(silent.LocalEndpoint, () =>
+            {
+                device.Run("tap imgStationHeader");
+                Assert.Equal("", device.Run("type txtStationSearch pine"));
+                Assert.Equal("", device.Run("tap imgstationsearchbtn"));
+                Assert.Contains("EditText#txtStationSearch \"\"", device.Run("screen"));
+            });
+            device.Run("tap imgStationHeader");
+            device.Run("tap imgStationHeader");
+            device.Until("TextView \"Pine Ridge\"");
+            Through(Refused(), () =>
+            {
+                device.Run("pick listViewStation 1");
+                Assert.DoesNotContain("ProgressBar#progressbar", device.Until(HomeTests.NoNetwork));
+                device.Run("tap CANCEL");
+                device.Run("tap imgStationHeader");
+                device.Until(HomeTests.NoNetwork);
+            });
+            silent.Stop();
+        }
+
+        [Fact]
         public void J10_RotationKeepsAnOpenSearchAndItsText()
         {
             using var device = Station();
@@ -113,6 +141,9 @@ namespace PELVENIX.Tests
             screen = device.Until("TextView#lblCurTempValue \"68.9\"");
             Assert.Contains("TextView#tvStationName2 \"Pine Ridge\"", screen);
             Assert.DoesNotContain("lytStationSearch2", screen);
+            device.Run("tap imgStationHeader2");
+            Assert.Contains("ImageView#imgStationHeader2 src=arrow2up_xhdpi", device.Run("screen"));
+            device.Run("tap imgStationHeader2");
             device.Run("rotate");
             screen = device.Run("screen");
             Assert.Contains("TextView#tvStationName \"Pine Ridge\"", screen);

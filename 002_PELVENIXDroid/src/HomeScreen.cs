@@ -250,15 +250,18 @@ namespace PELVENIX.Droid
                 _adapter = new NotifyListAdapter(this, notifications);
                 ListView notificationView1 = FindViewById<ListView>(Resource.Id.notifyList);
                 notificationView1.Adapter = _adapter;
+                notificationView1.ItemClick -= NotifylistView_ItemClick;
                 notificationView1.ItemClick += NotifylistView_ItemClick;
            
               
                 ListView notificationView = FindViewById<ListView>(Resource.Id.notifyList2);
                 notificationView.Adapter = _adapter;
+                notificationView.ItemClick -= NotifylistView2_ItemClick;
                 notificationView.ItemClick += NotifylistView2_ItemClick;
             }
             else if (tvNotifyCount != null)
             {
+                tmpNotification = null;
                 tvNotifyCount.Visibility = ViewStates.Gone;
             }
         }
@@ -303,12 +306,17 @@ namespace PELVENIX.Droid
                 else
                 {
                     ShowAlertDialog();
+                    HideProgressBar();
                 }
             }, TaskScheduler.FromCurrentSynchronizationContext());
         }
 
         private void UpdateMapMarkers(List<Stations> stations)
         {
+            if (map == null)
+            {
+                return;
+            }
             map.Clear();
             foreach (var station in stations)
             {
@@ -543,6 +551,7 @@ namespace PELVENIX.Droid
                 else
                 {
                     ShowAlertDialog();
+                    HideProgressBar();
                 }
             }, TaskScheduler.FromCurrentSynchronizationContext());
         }

@@ -9,6 +9,8 @@ namespace PELVENIX.Droid
 	[Activity(MainLauncher = true, Theme="@android:style/Theme.NoTitleBar",NoHistory=true, ConfigurationChanges = Android.Content.PM.ConfigChanges.ScreenSize | Android.Content.PM.ConfigChanges.Orientation)]
 	public class SplashActivity : Activity
 	{
+		System.Timers.Timer t;
+
 		protected override void OnCreate(Bundle bundle)
 		{            
 		    base.OnCreate(bundle);
@@ -25,7 +27,7 @@ namespace PELVENIX.Droid
             }
             Window.AddFlags(WindowManagerFlags.Fullscreen);
             Window.ClearFlags(WindowManagerFlags.ForceNotFullscreen);
-            System.Timers.Timer t = new System.Timers.Timer();
+            t = new System.Timers.Timer();
 			t.Interval = 3000;
 
 
@@ -40,6 +42,12 @@ namespace PELVENIX.Droid
 
 			t.Start();
    
+		}
+
+		protected override void OnDestroy()
+		{
+			base.OnDestroy();
+			t.Stop();
 		}
 
         public override void OnConfigurationChanged(Android.Content.Res.Configuration newConfig)

@@ -98,7 +98,7 @@ namespace PELVENIX.Droid
 
 			RelativeLayout scanaLayout = FindViewById<RelativeLayout>(Resource.Id.ScanaLayout);
 			scanaLayout.Click += (sender, e) => {
-				var uri = Android.Net.Uri.Parse ("https://www.sceg.com/home\n");
+				var uri = Android.Net.Uri.Parse ("https://www.sceg.com/home");
 				var intent = new Intent (Intent.ActionView, uri);
 				this.StartActivity (intent);
 			};

@@ -182,11 +182,11 @@ namespace PELVENIX.Droid
 			stationSearchText.TextChanged += (sender, e) => {
 				var isSearch = stationSearchText.Text;
 				if (string.IsNullOrEmpty (isSearch)) {
-					_adapter.ResetSearch ();
+					_adapter?.ResetSearch ();
 					return;
 				}
 				vFlag = false;
-				_adapter.Filter.InvokeFilter (isSearch);
+				_adapter?.Filter.InvokeFilter (isSearch);
 			};
 
 			var stationSearchText2 = FindViewById<EditText>(Resource.Id.txtStationSearch2);
@@ -199,11 +199,11 @@ namespace PELVENIX.Droid
 			stationSearchText2.TextChanged += (sender, e) => {
 				var isSearch = stationSearchText2.Text;
 				if (string.IsNullOrEmpty (isSearch)) {
-					_adapter.ResetSearch ();
+					_adapter?.ResetSearch ();
 					return;
 				}
 				vFlag = false;
-				_adapter.Filter.InvokeFilter (isSearch);
+				_adapter?.Filter.InvokeFilter (isSearch);
 			};
 		}
 
@@ -295,7 +295,7 @@ namespace PELVENIX.Droid
 				IServiceCore serviceCore = new ServiceCore ();
 				return serviceCore.GetStationWeatherDetails (GetPreferenceValue ());					
 			}).ContinueWith (t => {
-				if (t.IsCompleted) {
+				if (t.Status == TaskStatus.RanToCompletion) {
 					StationWeatherDetails result = t.Result;
 					UpdateWeatherDetails (result);
 				} else {
@@ -370,7 +370,7 @@ namespace PELVENIX.Droid
 			Task.Factory.StartNew (() =>
 			{ IServiceCore serviceCore = new ServiceCore (); return serviceCore.GetStationNamesAndCoordinates ();
 			}).ContinueWith (t =>
-				{ if (t.IsCompleted) {
+				{ if (t.Status == TaskStatus.RanToCompletion) {
 
 						List<Stations> result = t.Result;
 						LoadStations (result);
@@ -390,17 +390,20 @@ namespace PELVENIX.Droid
 				stations.Select(x=>x.StationName).ToArray());
 			var listview = FindViewById<ListView>(Resource.Id.listViewStation);
 			listview.Adapter = _adapter;
+			listview.ItemClick -= listView_ItemClick;
 			listview.ItemClick += listView_ItemClick;
 
 			listview = FindViewById<ListView>(Resource.Id.listViewStation2);
 			listview.Adapter = _adapter;
+			listview.ItemClick -= listView_ItemClick2;
 			listview.ItemClick += listView_ItemClick2;
 		}
 
 		//Click call functions
 		void listView_ItemClick (object sender, AdapterView.ItemClickEventArgs e)
 		{         
-			// Shows the spinner before the checks; only the details fetch hides it again.
+			// Shows the spinner before the checks; the details fetch hides it again, or a tap that
+			// takes no pick.
 			ShowProgressBar ();
 			// A pick is taken only when online and vFlag is clear; otherwise the tap just returns
 			// to the readings.
@@ -419,6 +422,7 @@ namespace PELVENIX.Droid
 				vFlag = true;
 			} else {
 				ShowTables ();
+				HideProgressBar ();
 			}
 		}
 

@@ -45,6 +45,8 @@ namespace Android.App
 
         protected virtual void OnResume() => superCalled = true;
 
+        protected virtual void OnDestroy() => superCalled = true;
+
         public virtual void OnConfigurationChanged(Configuration newConfig)
         {
         }
@@ -60,6 +62,8 @@ namespace Android.App
         internal void Create() => CheckSuper(() => OnCreate(null), "onCreate");
 
         internal void Resume() => CheckSuper(OnResume, "onResume");
+
+        internal void Destroy() => CheckSuper(OnDestroy, "onDestroy");
 
         void CheckSuper(Action callback, string name)
         {

@@ -95,8 +95,8 @@ namespace Android
                 Stack.Add(activity);
                 activity.Create();
                 Resume(activity);
-                if (below != null && Attribute(below.GetType()).NoHistory)
-                    Stack.Remove(below);
+                if (below != null && Attribute(below.GetType()).NoHistory && Stack.Remove(below))
+                    below.Destroy();
             });
         }
 
@@ -107,6 +107,7 @@ namespace Android
                 bool wasTop = activity == Top;
                 if (!Stack.Remove(activity))
                     return;
+                activity.Destroy();
                 Dialogs.RemoveAll(d => d.Owner == activity);
                 if (Top == null)
                     Event("app closed");
