@@ -1,5 +1,4 @@
 using System.Diagnostics;
-using System.Net;
 using System.Text.Json.Nodes;
 using System.Text.RegularExpressions;
 using PELVENIX.Core;
@@ -116,20 +115,20 @@ namespace PELVENIX.Tests
             var file = Path.GetTempFileName();
             File.WriteAllText(file, data.ToJsonString());
             using var server = WeatherServer.Start("http://127.0.0.1:0", file);
-            var proxy = WebRequest.DefaultWebProxy;
-            WebRequest.DefaultWebProxy = new WebProxy(server.Urls.First());
             try
             {
-                using var device = new Device();
-                device.Until("marker \"Congaree Gardens\"");
-                Thread.Sleep(1000);
-                Assert.DoesNotContain("lblNotifyCount", device.Run("screen"));
-                Assert.Contains("toast: No Notifications Available", device.Run("tap btnNotifications"));
-                Assert.DoesNotContain("RelativeLayout#container", device.Run("screen"));
+                Through(server.Urls.First(), () =>
+                {
+                    using var device = new Device();
+                    device.Until("marker \"Congaree Gardens\"");
+                    Thread.Sleep(1000);
+                    Assert.DoesNotContain("lblNotifyCount", device.Run("screen"));
+                    Assert.Contains("toast: No Notifications Available", device.Run("tap btnNotifications"));
+                    Assert.DoesNotContain("RelativeLayout#container", device.Run("screen"));
+                });
             }
             finally
             {
-                WebRequest.DefaultWebProxy = proxy;
                 File.Delete(file);
             }
         }

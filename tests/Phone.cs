@@ -31,11 +31,11 @@ namespace PELVENIX.Tests
             return device;
         }
 
-        /// <summary>Runs the steps with the app's requests sent to another address instead of the server.</summary>
-        public static void Through(EndPoint service, Action steps)
+        /// <summary>Runs the steps with the app's requests sent through another proxy address.</summary>
+        public static void Through(string proxyAddress, Action steps)
         {
             var proxy = WebRequest.DefaultWebProxy;
-            WebRequest.DefaultWebProxy = new WebProxy("http://" + service);
+            WebRequest.DefaultWebProxy = new WebProxy(proxyAddress);
             try
             {
                 steps();
@@ -47,11 +47,11 @@ namespace PELVENIX.Tests
         }
 
         /// <summary>A loopback address where nothing listens.</summary>
-        public static EndPoint Refused()
+        public static string Refused()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
-            var address = listener.LocalEndpoint;
+            var address = "http://" + listener.LocalEndpoint;
             listener.Stop();
             return address;
         }

@@ -102,7 +102,7 @@ namespace PELVENIX.Tests
             using var device = Station();
             var silent = new TcpListener(IPAddress.Loopback, 0);
             silent.Start();
-            Through(silent.LocalEndpoint, () =>
+            Through("http://" + silent.LocalEndpoint, () =>
             {
                 device.Run("tap imgStationHeader");
                 Assert.Equal("", device.Run("type txtStationSearch pine"));
