@@ -29,14 +29,14 @@ namespace PELVENIX.Core
             {
                 feedDocument = XDocument.Load(reader);
             }
-            var channel = getFeedQuery(feedDocument);
-            return parseFeedXml(channel);
+            var feeds = getFeedQuery(feedDocument);
+            return parseFeedXml(feeds);
         }
 
-        List<Notification> parseFeedXml(IEnumerable<Feed> feedXml)
+        List<Notification> parseFeedXml(IEnumerable<Feed> feeds)
         {
-            var tmpFeeds = new List<Notification>();
-            foreach (var feed in feedXml)
+            var notifications = new List<Notification>();
+            foreach (var feed in feeds)
             {
                 foreach (var entry in feed.Entries)
                 {
@@ -44,29 +44,22 @@ namespace PELVENIX.Core
                     // here.
                     if (entry.Summary != "")
                     {
-                       
-                        var title = entry.Title;
-                        var notificationMsg = entry.Summary;
-                            var alertType = entry.Severity;
-                            var affectedAreas = entry.AffectedAreas;
-                            var alert = entry.Alert;
-                            // Takes the text after the last "by " of the title, e.g. "Flood
-                            // Warning issued by Lakeside" gives "Lakeside"; no match gives "".
-                            string name = GetStringByRegex(title, ".*by (?<Result>.*?)$");
-                            // A missing effective or expires element becomes "" and DateTime.Parse
-                            // throws FormatException, failing the whole feed.
-                            var issuedDate = DateTime.Parse(entry.Effective);
-                            // Produces e.g. "March 05 at 02:30PM EST"; "EST" is a literal suffix,
-                            // so the time is not converted to that zone.
-                            var issuedAt = string.Format("{0:MMMM dd}", issuedDate) + " at " + string.Format("{0:hh:mmtt EST}", issuedDate);
-                            var expiringDate = DateTime.Parse(entry.Expires);
-                            var expiringAt = string.Format("{0:MMMM dd}", expiringDate) + " at " + string.Format("{0:hh:mmtt EST}", expiringDate);
-                            tmpFeeds.Add(new Notification { stationName = name, alertMsg = alert, issued = issuedAt, expiring = expiringAt, affectedAreas = affectedAreas, summary = notificationMsg });
-                        
+                        // Takes the text after the last "by " of the title, e.g. "Flood
+                        // Warning issued by Lakeside" gives "Lakeside"; no match gives "".
+                        string name = GetStringByRegex(entry.Title, ".*by (?<Result>.*?)$");
+                        // A missing effective or expires element becomes "" and DateTime.Parse
+                        // throws FormatException, failing the whole feed.
+                        var issuedDate = DateTime.Parse(entry.Effective);
+                        // Produces e.g. "March 05 at 02:30PM EST"; "EST" is a literal suffix,
+                        // so the time is not converted to that zone.
+                        var issuedAt = string.Format("{0:MMMM dd}", issuedDate) + " at " + string.Format("{0:hh:mmtt EST}", issuedDate);
+                        var expiringDate = DateTime.Parse(entry.Expires);
+                        var expiringAt = string.Format("{0:MMMM dd}", expiringDate) + " at " + string.Format("{0:hh:mmtt EST}", expiringDate);
+                        notifications.Add(new Notification { stationName = name, alertMsg = entry.Alert, issued = issuedAt, expiring = expiringAt, affectedAreas = entry.AffectedAreas, summary = entry.Summary });
                     }
                 }
             }
-            return tmpFeeds;
+            return notifications;
         }
 
         /// <summary>
@@ -92,23 +85,23 @@ namespace PELVENIX.Core
         IEnumerable<Feed> getFeedQuery(XDocument xdoc)
         {
 
-            XNamespace ns1 = XNamespace.Get("http://www.w3.org/2005/Atom");
-            XNamespace ns2 = XNamespace.Get("urn:oasis:names:tc:emergency:cap:1.2");
+            XNamespace atom = XNamespace.Get("http://www.w3.org/2005/Atom");
+            XNamespace cap = XNamespace.Get("urn:oasis:names:tc:emergency:cap:1.2");
 
-            return from channels in xdoc.Descendants(ns1 + "feed")
+            return from feed in xdoc.Descendants(atom + "feed")
                    select new Feed
                    {
                        // Deferred query; entries are read when parseFeedXml enumerates them.
-                       Entries = from items in channels.Descendants(ns1 + "entry")
+                       Entries = from entry in feed.Descendants(atom + "entry")
                                  select new Entry
                                  {
-                                     Title = items.Element(ns1 + "title") != null ? items.Element(ns1 + "title").Value : "",
-                                     Summary = items.Element(ns1 + "summary") != null ? items.Element(ns1 + "summary").Value : "",
-                                     Alert = items.Element(ns2 + "event") != null ? items.Element(ns2 + "event").Value : "",
-                                     Severity = items.Element(ns2 + "severity") != null ? items.Element(ns2 + "severity").Value : "",
-                                     Effective = items.Element(ns2 + "effective") != null ? items.Element(ns2 + "effective").Value : "",
-                                     Expires = items.Element(ns2 + "expires") != null ? items.Element(ns2 + "expires").Value : "",
-                                     AffectedAreas = items.Element(ns2 + "areaDesc")!=null?items.Element(ns2 + "areaDesc").Value:""
+                                     Title = entry.Element(atom + "title") != null ? entry.Element(atom + "title").Value : "",
+                                     Summary = entry.Element(atom + "summary") != null ? entry.Element(atom + "summary").Value : "",
+                                     Alert = entry.Element(cap + "event") != null ? entry.Element(cap + "event").Value : "",
+                                     Severity = entry.Element(cap + "severity") != null ? entry.Element(cap + "severity").Value : "",
+                                     Effective = entry.Element(cap + "effective") != null ? entry.Element(cap + "effective").Value : "",
+                                     Expires = entry.Element(cap + "expires") != null ? entry.Element(cap + "expires").Value : "",
+                                     AffectedAreas = entry.Element(cap + "areaDesc")!=null?entry.Element(cap + "areaDesc").Value:""
                                  }
                    };
         }

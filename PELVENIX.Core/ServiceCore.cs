@@ -12,19 +12,19 @@ namespace PELVENIX.Core
         public List<Stations> GetStationNamesAndCoordinates()
         {
             var restService = new RestService();
-            var jsonSerivce = new JsonServices();
+            var jsonService = new JsonServices();
             var response= restService.DoRequestWithUrl(Constants.GetUrl("MapInfo"));
-            var wrapperStations = jsonSerivce.Parse<WrapperStations<List<Stations>>>(response);
+            var wrapperStations = jsonService.Parse<WrapperStations<List<Stations>>>(response);
             return wrapperStations.Station_Coordinates_Temp;
         }
 
         public StationWeatherDetails GetStationWeatherDetails(string stationName)
         {
             var restService = new RestService();
-            var jsonSerivce = new JsonServices();
+            var jsonService = new JsonServices();
             // The station name is URL-encoded and appended to a query string ending in "StationName=".
             var response = restService.DoRequestWithUrl(Constants.GetUrl("MapStatsByStation") + System.Uri.EscapeDataString(stationName));
-            var wrapperWeatherDetails = jsonSerivce.Parse<WrapperWeatherDetails<List<StationWeatherDetails>>>(response);
+            var wrapperWeatherDetails = jsonService.Parse<WrapperWeatherDetails<List<StationWeatherDetails>>>(response);
             // Returns only the first entry; an empty list throws ArgumentOutOfRangeException.
             return wrapperWeatherDetails.Station_Weather_Stats[0];
         }
@@ -35,15 +35,15 @@ namespace PELVENIX.Core
         public List<Stations> GetMapData(List<Stations> tmpStations, MapType mapType)
         {
             var restService = new RestService();
-            var jsonSerivce = new JsonServices();
+            var jsonService = new JsonServices();
             var response = restService.DoRequestWithUrl(Constants.GetUrl("MapStats"));
-            var wrapperAllWeatherDetails = jsonSerivce.Parse<WrapperAllWeatherDetails<List<StationWeatherDetails>>>(response);
-            var allStationWheatherDetails = wrapperAllWeatherDetails.All_Station_Weather_Details;
+            var wrapperAllWeatherDetails = jsonService.Parse<WrapperAllWeatherDetails<List<StationWeatherDetails>>>(response);
+            var allStationWeatherDetails = wrapperAllWeatherDetails.All_Station_Weather_Details;
             foreach (var station in tmpStations)
             {
                 // Matches by exact, case-sensitive name; a station missing from the stats gets no
                 // reading.
-                var stationWeatherDetails = allStationWheatherDetails.Find(x=>x.StationName==station.StationName) ?? new StationWeatherDetails();
+                var stationWeatherDetails = allStationWeatherDetails.Find(x=>x.StationName==station.StationName) ?? new StationWeatherDetails();
                 // Every map type writes into CurrentTemp so the map layer reads one field
                 // regardless of what is shown.
                 switch (mapType)
