@@ -43,12 +43,12 @@ namespace PELVENIX.Droid
 			WebView_AboutUs.SetLayerType (LayerType.None, null); 
 			WebView_AboutUs.LoadUrl ("file:///android_asset/about_us.html");
 			backButton = FindViewById<ImageButton> (Resource.Id.DeviceShow_backbutton);
-			backButton.Click += (param0, param1) => {
-				buttonfunc ();
+			backButton.Click += (sender, e) => {
+				btnBack_Click ();
 			};
 			backButton2 = FindViewById<ImageButton> (Resource.Id.DeviceShow_backbutton2);
-			backButton2.Click += (param0, param1) => {
-				buttonfunc ();
+			backButton2.Click += (sender, e) => {
+				btnBack_Click ();
 			};
 		}
 
@@ -86,7 +86,7 @@ namespace PELVENIX.Droid
 			return orientation;
 		}
 
-		private void buttonfunc()
+		private void btnBack_Click()
 		{
 			base.OnBackPressed ();
 		}

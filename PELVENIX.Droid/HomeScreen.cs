@@ -20,13 +20,12 @@ namespace PELVENIX.Droid
     [Activity(Theme = "@android:style/Theme.NoTitleBar", ConfigurationChanges = Android.Content.PM.ConfigChanges.Orientation | Android.Content.PM.ConfigChanges.ScreenSize)]
     public class HomeScreen : Activity
     {
-        #region Declrations
+        #region Declarations
         ProgressBar pb;
         Button btnSpinner;
         List<WeatherFactor> filters;
         GoogleMap map;
         MapFragment mapFrag;
-        bool boolean;
         bool appbarFlag = false, notifyFlag = false;
         NetworkUtility net;
         ListView lstFilters;
@@ -158,25 +157,25 @@ namespace PELVENIX.Droid
                 HideNotifications();
             };
 
-            RelativeLayout rlt1 = FindViewById<RelativeLayout>(Resource.Id.mainNotificationPortrait);
-            rlt1.Click += delegate
+            RelativeLayout mainNotificationPortrait = FindViewById<RelativeLayout>(Resource.Id.mainNotificationPortrait);
+            mainNotificationPortrait.Click += delegate
             {
                 ShowNotifyList();
             };
 
-            RelativeLayout rlt2 = FindViewById<RelativeLayout>(Resource.Id.mainNotificationLandscape);
-            rlt2.Click += delegate
+            RelativeLayout mainNotificationLandscape = FindViewById<RelativeLayout>(Resource.Id.mainNotificationLandscape);
+            mainNotificationLandscape.Click += delegate
             {
                 ShowNotifyList2();
             };
 
-            RelativeLayout rel1 = FindViewById<RelativeLayout>(Resource.Id.notificationsPortraitLayout);
-            rel1.Click += delegate
+            RelativeLayout notificationsPortraitLayout = FindViewById<RelativeLayout>(Resource.Id.notificationsPortraitLayout);
+            notificationsPortraitLayout.Click += delegate
             {
 
             };
-            RelativeLayout rel2 = FindViewById<RelativeLayout>(Resource.Id.notificationLandscapeLayout);
-            rel2.Click += delegate
+            RelativeLayout notificationLandscapeLayout = FindViewById<RelativeLayout>(Resource.Id.notificationLandscapeLayout);
+            notificationLandscapeLayout.Click += delegate
             {
 
             };
@@ -218,15 +217,14 @@ namespace PELVENIX.Droid
         {
             Task.Factory.StartNew(() =>
             {
-                IFeedService serviceCore = new FeedService();
-                return serviceCore.GetNotifications("http://alerts.weather.gov/cap/wwaatmget.php?x=SCC079&y=0");
+                IFeedService feedService = new FeedService();
+                return feedService.GetNotifications("http://alerts.weather.gov/cap/wwaatmget.php?x=SCC079&y=0");
 
             }).ContinueWith(t =>
             {
                 if (t.Status == TaskStatus.RanToCompletion)
                 {
-                    List<PELVENIX.Core.Notification> _notifications = t.Result;
-                    LoadNotifications(_notifications);
+                    LoadNotifications(t.Result);
                 }
                 else
                 {
@@ -248,16 +246,16 @@ namespace PELVENIX.Droid
 				tvNotifyCount.Text = notifications.Count.ToString ();
 
                 _adapter = new NotifyListAdapter(this, notifications);
-                ListView notificationView1 = FindViewById<ListView>(Resource.Id.notifyList);
-                notificationView1.Adapter = _adapter;
-                notificationView1.ItemClick -= NotifylistView_ItemClick;
-                notificationView1.ItemClick += NotifylistView_ItemClick;
+                ListView notifyList = FindViewById<ListView>(Resource.Id.notifyList);
+                notifyList.Adapter = _adapter;
+                notifyList.ItemClick -= NotifylistView_ItemClick;
+                notifyList.ItemClick += NotifylistView_ItemClick;
            
               
-                ListView notificationView = FindViewById<ListView>(Resource.Id.notifyList2);
-                notificationView.Adapter = _adapter;
-                notificationView.ItemClick -= NotifylistView2_ItemClick;
-                notificationView.ItemClick += NotifylistView2_ItemClick;
+                ListView notifyList2 = FindViewById<ListView>(Resource.Id.notifyList2);
+                notifyList2.Adapter = _adapter;
+                notifyList2.ItemClick -= NotifylistView2_ItemClick;
+                notifyList2.ItemClick += NotifylistView2_ItemClick;
             }
             else if (tvNotifyCount != null)
             {
@@ -270,8 +268,7 @@ namespace PELVENIX.Droid
         #region Click listener
         private void MapOnMarkerClick(object sender, GoogleMap.MarkerClickEventArgs e)
         {
-            boolean = net.checkInternet(this);
-            if (boolean == true)
+            if (net.checkInternet(this))
             {
                 string StationName = e.Marker.Title;
                 SaveToPreference(StationName);
@@ -323,23 +320,23 @@ namespace PELVENIX.Droid
                 MarkerOptions markOptions = new MarkerOptions();
                 markOptions.SetPosition(new LatLng(Convert.ToDouble(station.Point_Y), Convert.ToDouble(station.Point_X)));
 
-                LinearLayout ll = FindViewById<LinearLayout>(Resource.Id.linearLayout);
-                Button b1 = ll.FindViewById<Button>(Resource.Id.buttonLoadPicture);
+                LinearLayout markerLayout = FindViewById<LinearLayout>(Resource.Id.linearLayout);
+                Button markerButton = markerLayout.FindViewById<Button>(Resource.Id.buttonLoadPicture);
 
                 if (station.StationName == GetPreferenceValue())
                 {
-                    b1.Background = this.Resources.GetDrawable(Resource.Drawable.current_station);
+                    markerButton.Background = this.Resources.GetDrawable(Resource.Drawable.current_station);
                 }
                 else
                 {
-                    b1.Background = this.Resources.GetDrawable(Resource.Drawable.map_indicator);
+                    markerButton.Background = this.Resources.GetDrawable(Resource.Drawable.map_indicator);
                 }
 
-                b1.Text = station.CurrentTemp;
+                markerButton.Text = station.CurrentTemp;
                 markOptions.SetTitle(station.StationName);
-                ll.DrawingCacheEnabled = false;
-                ll.BuildDrawingCache(true);
-                Bitmap bitmap = ll.GetDrawingCache(true);
+                markerLayout.DrawingCacheEnabled = false;
+                markerLayout.BuildDrawingCache(true);
+                Bitmap bitmap = markerLayout.GetDrawingCache(true);
                 markOptions.InvokeIcon(BitmapDescriptorFactory.FromBitmap(bitmap));
 
                 map.AddMarker(markOptions);
@@ -418,8 +415,7 @@ namespace PELVENIX.Droid
 
         private void ShowNotifications()
         {
-            boolean = net.checkInternet(this);
-            if (boolean == true)
+            if (net.checkInternet(this))
             {
                 if (tmpNotification != null)
                 {
@@ -466,16 +462,15 @@ namespace PELVENIX.Droid
 
         private void UpdateNotificationCount(int count)
         {
-            Button btnAppBar = FindViewById<Button>(Resource.Id.lblNotifyCount);
-            btnAppBar.Visibility = ViewStates.Visible;
-            btnAppBar.Text = count.ToString();
+            Button lblNotifyCount = FindViewById<Button>(Resource.Id.lblNotifyCount);
+            lblNotifyCount.Visibility = ViewStates.Visible;
+            lblNotifyCount.Text = count.ToString();
         }
         #region Events
 
         void listView_ItemClick(object sender, AdapterView.ItemClickEventArgs e)
         {
-            boolean = net.checkInternet(this);
-            if (boolean == true)
+            if (net.checkInternet(this))
             {
                 int position = e.Position;
                 txtSpinnerText.Text = filters[position].factor;
@@ -544,8 +539,7 @@ namespace PELVENIX.Droid
             {
                 if (t.Status == TaskStatus.RanToCompletion)
                 {
-                    List<Stations> stations = t.Result;
-                    UpdateMapMarkers(stations);
+                    UpdateMapMarkers(t.Result);
                     HideProgressBar();
                 }
                 else
@@ -626,8 +620,7 @@ namespace PELVENIX.Droid
             alert.SetCancelable(false);
             alert.SetPositiveButton("OK", (senderAlert, args) =>
             {
-                boolean = net.checkInternet(this);
-                if (boolean == false)
+                if (!net.checkInternet(this))
                 {
                     ShowAlertDialog();
                 }

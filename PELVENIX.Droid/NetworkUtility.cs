@@ -5,7 +5,7 @@ namespace PELVENIX.Droid
 {
 	public class NetworkUtility
 	{
-		private bool boolean;
+		private bool isConnected;
 
 		public bool checkInternet(Context c)
 		{
@@ -13,13 +13,13 @@ namespace PELVENIX.Droid
 			NetworkInfo info = cm.ActiveNetworkInfo;
 			if(info != null && info.IsConnected)
 			{
-				boolean = true;
+				isConnected = true;
 			}
 			else
 			{
-				boolean = false;
+				isConnected = false;
 			}
-				return boolean;
+				return isConnected;
 		}
 	}
 }

@@ -34,18 +34,18 @@ namespace PELVENIX.Droid
 
 		public override Android.Views.View GetView (int position, Android.Views.View convertView, Android.Views.ViewGroup parent)
 		{
-			Notification not = notifications[position];
+			Notification notification = notifications[position];
 			View view = convertView; //hold for recycles
 			if(view == null)
 			{
 				view = context.LayoutInflater.Inflate(Resource.Layout.NotifyList, null);
 			}
-			var tv5 = view.FindViewById(Resource.Id.newsValue) as TextView;
-			tv5.Text = not.alertMsg;
-			var tv0 = view.FindViewById(Resource.Id.issueTime) as TextView;
-			tv0.Text = not.issued;
-			var tv1 = view.FindViewById(Resource.Id.expiryTime) as TextView;
-			tv1.Text = not.expiring;
+			var newsValue = view.FindViewById(Resource.Id.newsValue) as TextView;
+			newsValue.Text = notification.alertMsg;
+			var issueTime = view.FindViewById(Resource.Id.issueTime) as TextView;
+			issueTime.Text = notification.issued;
+			var expiryTime = view.FindViewById(Resource.Id.expiryTime) as TextView;
+			expiryTime.Text = notification.expiring;
 			return view;
 		}
 

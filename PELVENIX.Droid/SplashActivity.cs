@@ -9,7 +9,7 @@ namespace PELVENIX.Droid
 	[Activity(MainLauncher = true, Theme="@android:style/Theme.NoTitleBar",NoHistory=true, ConfigurationChanges = Android.Content.PM.ConfigChanges.ScreenSize | Android.Content.PM.ConfigChanges.Orientation)]
 	public class SplashActivity : Activity
 	{
-		System.Timers.Timer t;
+		System.Timers.Timer timer;
 
 		protected override void OnCreate(Bundle bundle)
 		{            
@@ -27,27 +27,27 @@ namespace PELVENIX.Droid
             }
             Window.AddFlags(WindowManagerFlags.Fullscreen);
             Window.ClearFlags(WindowManagerFlags.ForceNotFullscreen);
-            t = new System.Timers.Timer();
-			t.Interval = 3000;
+            timer = new System.Timers.Timer();
+			timer.Interval = 3000;
 
 
-			t.Elapsed += delegate 
+			timer.Elapsed += delegate 
 			{
-				t.Stop();
+				timer.Stop();
                 StartActivity(typeof(HomeScreen));
 				Finish();
 			
 			};
 
 
-			t.Start();
+			timer.Start();
    
 		}
 
 		protected override void OnDestroy()
 		{
 			base.OnDestroy();
-			t.Stop();
+			timer.Stop();
 		}
 
         public override void OnConfigurationChanged(Android.Content.Res.Configuration newConfig)

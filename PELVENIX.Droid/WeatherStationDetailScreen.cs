@@ -63,7 +63,7 @@ namespace PELVENIX.Droid
 		/// Set once a station is picked from a list; while it is true, further list taps only
 		/// return to the readings. Header taps and non-empty searches clear it.
 		/// </summary>
-		bool vFlag;
+		bool stationPicked;
 		/// <summary>
 		/// True while a search panel is shown in either orientation; read on rotation to reopen the
 		/// same panel in the new orientation.
@@ -117,9 +117,9 @@ namespace PELVENIX.Droid
 			ImageView imgStationHeader2 = FindViewById<ImageView> (Resource.Id.imgStationHeader2); 
 			LinearLayout searchListView2 = FindViewById<LinearLayout> (Resource.Id.lytStationSearch2);
 			ScrollView scrollView2 = FindViewById<ScrollView>(Resource.Id.scrollView2);
-			// Toggles the landscape panel between readings and search. Either way it clears vFlag
-			// so a new pick is accepted, and it refetches the station list, which rebuilds the
-			// shared adapter.
+			// Toggles the landscape panel between readings and search. Either way it clears
+			// stationPicked so a new pick is accepted, and it refetches the station list, which
+			// rebuilds the shared adapter.
 			imgStationHeader2.Click += (sender, e) => {
 
 				if (imgFlag2) {
@@ -138,7 +138,7 @@ namespace PELVENIX.Droid
 					viewFlag = true;
 
 				}
-				vFlag = false;
+				stationPicked = false;
 				CallGetStations ();
 			};
 
@@ -165,7 +165,7 @@ namespace PELVENIX.Droid
 					viewFlag = true;
 
 				}
-				vFlag = false;
+				stationPicked = false;
 				CallGetStations ();
 			};
 
@@ -177,16 +177,16 @@ namespace PELVENIX.Droid
 				stationSearchText.Text = "";
 			};
 
-			// An empty query restores the full list and leaves vFlag unchanged; any other text
-			// filters the list and clears vFlag so the next tap counts as a pick.
+			// An empty query restores the full list and leaves stationPicked unchanged; any other
+			// text filters the list and clears stationPicked so the next tap counts as a pick.
 			stationSearchText.TextChanged += (sender, e) => {
-				var isSearch = stationSearchText.Text;
-				if (string.IsNullOrEmpty (isSearch)) {
+				var query = stationSearchText.Text;
+				if (string.IsNullOrEmpty (query)) {
 					_adapter?.ResetSearch ();
 					return;
 				}
-				vFlag = false;
-				_adapter?.Filter.InvokeFilter (isSearch);
+				stationPicked = false;
+				_adapter?.Filter.InvokeFilter (query);
 			};
 
 			var stationSearchText2 = FindViewById<EditText>(Resource.Id.txtStationSearch2);
@@ -197,13 +197,13 @@ namespace PELVENIX.Droid
 
 			// Mirror of the portrait search box, feeding the same adapter.
 			stationSearchText2.TextChanged += (sender, e) => {
-				var isSearch = stationSearchText2.Text;
-				if (string.IsNullOrEmpty (isSearch)) {
+				var query = stationSearchText2.Text;
+				if (string.IsNullOrEmpty (query)) {
 					_adapter?.ResetSearch ();
 					return;
 				}
-				vFlag = false;
-				_adapter?.Filter.InvokeFilter (isSearch);
+				stationPicked = false;
+				_adapter?.Filter.InvokeFilter (query);
 			};
 		}
 
@@ -296,8 +296,7 @@ namespace PELVENIX.Droid
 				return serviceCore.GetStationWeatherDetails (GetPreferenceValue ());					
 			}).ContinueWith (t => {
 				if (t.Status == TaskStatus.RanToCompletion) {
-					StationWeatherDetails result = t.Result;
-					UpdateWeatherDetails (result);
+					UpdateWeatherDetails (t.Result);
 				} else {
 					ShowAlertDialog ();
 				}
@@ -319,29 +318,29 @@ namespace PELVENIX.Droid
 			lblCurTempValuePort.Text =  Truncate (weatherInfo.CurrentTemp, 4);
 			TextView lblCurRHValuePort = FindViewById<TextView> (Resource.Id.lblCurRHValuePort);
 			lblCurRHValuePort.Text =  Truncate (weatherInfo.RH, 4);
-			TextView lblCurWindDir = FindViewById<TextView> (Resource.Id.lblCurWindDirPort);
-			lblCurWindDir.Text =  Truncate (weatherInfo.WindDirectCardinal, 4);
-			TextView lblLblCurWindSpeedPort = FindViewById<TextView> (Resource.Id.lblCurWindSpeedValuePort);
-			lblLblCurWindSpeedPort.Text =  Truncate (weatherInfo.Windspeed, 4);
+			TextView lblCurWindDirPort = FindViewById<TextView> (Resource.Id.lblCurWindDirPort);
+			lblCurWindDirPort.Text =  Truncate (weatherInfo.WindDirectCardinal, 4);
+			TextView lblCurWindSpeedPort = FindViewById<TextView> (Resource.Id.lblCurWindSpeedValuePort);
+			lblCurWindSpeedPort.Text =  Truncate (weatherInfo.Windspeed, 4);
 			TextView lblCurBarometerPort = FindViewById<TextView> (Resource.Id.lblCurBarometerValuePort);
 			lblCurBarometerPort.Text =  Truncate (weatherInfo.Barometer, 4);
 
 
-			TextView lblCurTempValuePortSide = FindViewById<TextView> (Resource.Id.lblCurTempValue);
+			TextView lblCurTempValueSide = FindViewById<TextView> (Resource.Id.lblCurTempValue);
 
-			lblCurTempValuePortSide.Text =  Truncate (weatherInfo.CurrentTemp, 4);
-			TextView lblCurRHValuePortSide = FindViewById<TextView> (Resource.Id.lblCurRHValue);
+			lblCurTempValueSide.Text =  Truncate (weatherInfo.CurrentTemp, 4);
+			TextView lblCurRHValueSide = FindViewById<TextView> (Resource.Id.lblCurRHValue);
 
-			lblCurRHValuePortSide.Text =  Truncate (weatherInfo.RH, 4);
+			lblCurRHValueSide.Text =  Truncate (weatherInfo.RH, 4);
 			TextView lblCurWindDirSide = FindViewById<TextView> (Resource.Id.lblCurWindDir);
 
 			lblCurWindDirSide.Text =  Truncate (weatherInfo.WindDirectCardinal, 4);
-			TextView lblLblCurWindSpeedPortSide = FindViewById<TextView> (Resource.Id.lblCurWindSpeedValue);
+			TextView lblCurWindSpeedSide = FindViewById<TextView> (Resource.Id.lblCurWindSpeedValue);
 
-			lblLblCurWindSpeedPortSide.Text =  Truncate (weatherInfo.Windspeed, 4);
-			TextView lblCurBarometerPortSide = FindViewById<TextView> (Resource.Id.lblCurBarometerValue);
+			lblCurWindSpeedSide.Text =  Truncate (weatherInfo.Windspeed, 4);
+			TextView lblCurBarometerSide = FindViewById<TextView> (Resource.Id.lblCurBarometerValue);
 
-			lblCurBarometerPortSide.Text =  Truncate (weatherInfo.Barometer, 4);
+			lblCurBarometerSide.Text =  Truncate (weatherInfo.Barometer, 4);
 
 			TextView lblTodaysHighTempPort = FindViewById<TextView> (Resource.Id.lblTodaysHighTempValuePort);
 			lblTodaysHighTempPort.Text =  Truncate (weatherInfo.TodaysHighTemp, 4);
@@ -349,8 +348,8 @@ namespace PELVENIX.Droid
 			lblTodaysLowTempPort.Text =  Truncate (weatherInfo.TodaysLowTemp, 4);
 			TextView lblTodaysRainPort = FindViewById<TextView> (Resource.Id.lblTodaysRainValuePort);
 			lblTodaysRainPort.Text =  Truncate (weatherInfo.TodaysRainfall, 4);
-			TextView lblTodaysPeakWinPort = FindViewById<TextView> (Resource.Id.lblTodaysPeakWindValuePort);
-			lblTodaysPeakWinPort.Text =  Truncate (weatherInfo.TodaysPeakWind, 4);
+			TextView lblTodaysPeakWindPort = FindViewById<TextView> (Resource.Id.lblTodaysPeakWindValuePort);
+			lblTodaysPeakWindPort.Text =  Truncate (weatherInfo.TodaysPeakWind, 4);
 
 			TextView lblTodaysHighTempSide = FindViewById<TextView> (Resource.Id.lblTodaysHighTempValue);
 			lblTodaysHighTempSide.Text =  Truncate (weatherInfo.TodaysHighTemp, 4);
@@ -358,8 +357,8 @@ namespace PELVENIX.Droid
 			lblTodaysLowTempSide.Text =  Truncate (weatherInfo.TodaysLowTemp, 4);
 			TextView lblTodaysRainSide = FindViewById<TextView> (Resource.Id.lblTodaysRainValue);
 			lblTodaysRainSide.Text =  Truncate (weatherInfo.TodaysRainfall, 4);
-			TextView lblTodaysPeakWinSide = FindViewById<TextView> (Resource.Id.lblTodaysPeakWindValue);
-			lblTodaysPeakWinSide.Text =  Truncate (weatherInfo.TodaysPeakWind, 4);
+			TextView lblTodaysPeakWindSide = FindViewById<TextView> (Resource.Id.lblTodaysPeakWindValue);
+			lblTodaysPeakWindSide.Text =  Truncate (weatherInfo.TodaysPeakWind, 4);
 		}
 		//Get List of stations
 		private void CallGetStations()
@@ -372,8 +371,7 @@ namespace PELVENIX.Droid
 			}).ContinueWith (t =>
 				{ if (t.Status == TaskStatus.RanToCompletion) {
 
-						List<Stations> result = t.Result;
-						LoadStations (result);
+						LoadStations (t.Result);
 					} else {
 						ShowAlertDialog ();
 					}
@@ -405,9 +403,9 @@ namespace PELVENIX.Droid
 			// Shows the spinner before the checks; the details fetch hides it again, or a tap that
 			// takes no pick.
 			ShowProgressBar ();
-			// A pick is taken only when online and vFlag is clear; otherwise the tap just returns
-			// to the readings.
-			if (net.checkInternet (this) && !vFlag) {
+			// A pick is taken only when online and stationPicked is clear; otherwise the tap just
+			// returns to the readings.
+			if (net.checkInternet (this) && !stationPicked) {
 				//Set name
 				var stationName = _adapter.GetItem (e.Position);
 				tvStationName.Text = stationName.ToString();
@@ -419,7 +417,7 @@ namespace PELVENIX.Droid
 				stationSearchText.Text = "";
 				CallGetStationDetailsService ();
 				ShowTables ();
-				vFlag = true;
+				stationPicked = true;
 			} else {
 				ShowTables ();
 				HideProgressBar ();
@@ -432,7 +430,7 @@ namespace PELVENIX.Droid
 		/// </summary>
 		void listView_ItemClick2 (object sender, AdapterView.ItemClickEventArgs e)
 		{  
-			if (net.checkInternet (this) && !vFlag) {
+			if (net.checkInternet (this) && !stationPicked) {
 				//Set name
 				var stationName = _adapter.GetItem (e.Position);
 				tvStationName2.Text = stationName.ToString();
@@ -442,7 +440,7 @@ namespace PELVENIX.Droid
 				stationSearchText.Text = "";
 				CallGetStationDetailsService ();
 				ShowTables2 ();
-				vFlag = true;
+				stationPicked = true;
 			} else {
 				ShowTables2 ();
 			}
@@ -560,13 +558,13 @@ namespace PELVENIX.Droid
 			// activity starts in.
 			height = width > height ? width : height;
 
-			int dir = height / 2 - 25;
+			int panelWidth = height / 2 - 25;
 
-			LinearLayout.LayoutParams lp = new LinearLayout.LayoutParams (dir, ViewGroup.LayoutParams.WrapContent);
+			LinearLayout.LayoutParams lp = new LinearLayout.LayoutParams (panelWidth, ViewGroup.LayoutParams.WrapContent);
 			LinearLayout compassLeft = FindViewById<LinearLayout> (Resource.Id.compassLayout);
 			compassLeft.LayoutParameters = lp;
 
-			lp = new LinearLayout.LayoutParams (dir, ViewGroup.LayoutParams.WrapContent);
+			lp = new LinearLayout.LayoutParams (panelWidth, ViewGroup.LayoutParams.WrapContent);
 			lp.SetMargins (10, 0, 0, 0);
 			LinearLayout compassRight = FindViewById<LinearLayout> (Resource.Id.compassLayout2);
 			compassRight.LayoutParameters = lp;
