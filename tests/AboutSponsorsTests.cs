@@ -8,7 +8,7 @@ namespace PELVENIX.Tests
     public class AboutSponsorsTests
     {
         [Fact]
-        public void J11_AboutShowsItsHeadingAndPageInBothOrientations()
+        public void AboutShowsItsHeadingAndPageInBothOrientations()
         {
             using var device = Home();
             device.Run("tap btnAbout");
@@ -46,7 +46,7 @@ namespace PELVENIX.Tests
         }
 
         [Fact]
-        public void J12_EachSponsorOpensItsOwnAddress()
+        public void EachSponsorOpensItsOwnAddress()
         {
             using var device = Home();
             device.Run("tap btnSponsors");

@@ -11,7 +11,7 @@ namespace PELVENIX.Tests
         readonly ServiceCore core = new ServiceCore();
 
         [Fact]
-        public void C1_StationsWithCoordinates()
+        public void StationsWithCoordinates()
         {
             var stations = core.GetStationNamesAndCoordinates();
             Assert.Equal(new[] { "Cedar Creek", "Pine Ridge", "Lake Murray Dam", "Congaree Gardens" }, stations.Select(s => s.StationName));
@@ -20,7 +20,7 @@ namespace PELVENIX.Tests
         }
 
         [Fact]
-        public void C2_OneStationsReadings()
+        public void OneStationsReadings()
         {
             var cedar = core.GetStationWeatherDetails("Cedar Creek");
             Assert.Equal(("Cedar Creek", "72.58", "1013.25", "0.125", "NNW"), (cedar.StationName, cedar.CurrentTemp, cedar.Barometer, cedar.TodaysRainfall, cedar.WindDirectCardinal));
@@ -29,7 +29,7 @@ namespace PELVENIX.Tests
         }
 
         [Fact]
-        public void C3_MapDataPutsChosenReadingInCurrentTemp()
+        public void MapDataPutsChosenReadingInCurrentTemp()
         {
             var stations = core.GetStationNamesAndCoordinates();
             Assert.Same(stations, core.GetMapData(stations, MapType.Barometer));
@@ -51,7 +51,7 @@ namespace PELVENIX.Tests
         }
 
         [Fact]
-        public void C4_FeedEntriesBecomeNotifications()
+        public void FeedEntriesBecomeNotifications()
         {
             var n = new FeedService().GetNotifications(Feed)[0];
             Assert.Equal("NWS Columbia", n.stationName);

@@ -9,14 +9,14 @@ using static PELVENIX.Tests.Phone;
 
 namespace PELVENIX.Tests
 {
-    // The splash and home screen jobs, from the device's start; readings come from data.json.
+    // The splash and home screens, from the device's start; readings come from data.json.
     [Collection("server")]
     public class HomeTests
     {
         internal const string NoNetwork = "dialog: No Network Connection. Please connect to the Internet! [OK] [CANCEL]";
 
         [Fact]
-        public void J1_SplashOpensHomeAfterThreeSecondsAndLeavesNoHistory()
+        public void SplashOpensHomeAfterThreeSecondsAndLeavesNoHistory()
         {
             using (var left = new Device())
             {
@@ -34,7 +34,7 @@ namespace PELVENIX.Tests
         }
 
         [Fact]
-        public void J2_HomeMapShowsEveryStationWithTheSavedOneHighlighted()
+        public void HomeMapShowsEveryStationWithTheSavedOneHighlighted()
         {
             using var device = Home();
             var screen = device.Run("screen");
@@ -46,7 +46,7 @@ namespace PELVENIX.Tests
         }
 
         [Fact]
-        public void J3_PickedReadingRelabelsTheMarkersAndStaysOnReturn()
+        public void PickedReadingRelabelsTheMarkersAndStaysOnReturn()
         {
             using var device = Home();
             device.Run("tap spinner");
@@ -80,7 +80,7 @@ namespace PELVENIX.Tests
         }
 
         [Fact]
-        public void J4_AlertsListTheirDetailAndClose()
+        public void AlertsListTheirDetailAndClose()
         {
             using var device = Home();
             device.Run("tap btnNotifications");
@@ -134,7 +134,7 @@ namespace PELVENIX.Tests
         }
 
         [Fact]
-        public void J5_TappedMarkerOpensItsStationAndBecomesTheSavedOne()
+        public void TappedMarkerOpensItsStationAndBecomesTheSavedOne()
         {
             using var device = Home();
             device.Run("marker Pine Ridge");
@@ -163,7 +163,7 @@ namespace PELVENIX.Tests
         }
 
         [Fact]
-        public void J6_AppBarButtonTogglesTheBar()
+        public void AppBarButtonTogglesTheBar()
         {
             using var device = Home();
             device.Run("tap imgAppBar");
@@ -177,7 +177,7 @@ namespace PELVENIX.Tests
         }
 
         [Fact]
-        public void J7_OfflineHomeAsksForTheNetworkUntilItIsBack()
+        public void OfflineHomeAsksForTheNetworkUntilItIsBack()
         {
             using (var device = new Device())
             {
@@ -208,7 +208,7 @@ namespace PELVENIX.Tests
         }
 
         [Fact]
-        public void J10_RotationSwapsTheSplashImageAndTheAlertPanels()
+        public void RotationSwapsTheSplashImageAndTheAlertPanels()
         {
             using var device = new Device();
             device.Run("rotate");

@@ -6,7 +6,7 @@ using static PELVENIX.Tests.Phone;
 
 namespace PELVENIX.Tests
 {
-    // The station screen jobs, reached from the home screen; readings come from data.json.
+    // The station screen, reached from the home screen; readings come from data.json.
     [Collection("server")]
     public class StationTests
     {
@@ -19,7 +19,7 @@ namespace PELVENIX.Tests
         }
 
         [Fact]
-        public void J8_ReadingsCutToFourCharactersInBothPanels()
+        public void ReadingsCutToFourCharactersInBothPanels()
         {
             using var device = Station();
             var screen = device.Run("screen");
@@ -50,7 +50,7 @@ namespace PELVENIX.Tests
 
         // Each opening of the search loads the names again; a pick must run once, from the list shown.
         [Fact]
-        public void J9_SearchNarrowsAndEachPickShowsThatStation()
+        public void SearchNarrowsAndEachPickShowsThatStation()
         {
             using var device = Station();
             device.Run("tap imgStationHeader");
@@ -81,7 +81,7 @@ namespace PELVENIX.Tests
         }
 
         [Fact]
-        public void J7_OfflineStationScreenAsksForTheNetworkAndAPickOnlyReturns()
+        public void OfflineStationScreenAsksForTheNetworkAndAPickOnlyReturns()
         {
             using var device = Station();
             device.Run("tap imgStationHeader");
@@ -124,7 +124,7 @@ namespace PELVENIX.Tests
         }
 
         [Fact]
-        public void J10_RotationKeepsAnOpenSearchAndItsText()
+        public void RotationKeepsAnOpenSearchAndItsText()
         {
             using var device = Station();
             device.Run("tap imgStationHeader");
